@@ -7,8 +7,8 @@ using UnityEngine;
 namespace MELRERO.Scenes.ApplicationBusinessRules
 {
     /// <summary>
-    /// Wrapper over the native player-control contract. Only GetCurrentPosition has a managed entry
-    /// point; the other three method pointers are resolved but never called here.
+    /// Wrapper over the native player-control contract: read and set the player's position, and set
+    /// its movement and facing directions.
     /// </summary>
     public class IPlayerControl(nint pointer) : Il2CppObjectBase(pointer)
     {
@@ -31,6 +31,37 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             // The value-type result comes back boxed, so it is unboxed and copied out as a
             // Vector3.
             return *(global::UnityEngine.Vector3*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe virtual void SetPosition(global::UnityEngine.Vector3 position)
+        {
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // A value-type argument is passed as a pointer to its data.
+            void** __args = stackalloc void*[1] { &position, };
+            IntPtr exc = default;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_SetPosition_Public_Abstract_Virtual_New_Void_Vector3_0), ptr, __args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe virtual void SetDirection(global::UnityEngine.Vector2 direction)
+        {
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** __args = stackalloc void*[1] { &direction, };
+            IntPtr exc = default;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_SetDirection_Public_Abstract_Virtual_New_Void_Vector2_0), ptr, __args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe virtual void SetFaceDirection(global::UnityEngine.Vector2 faceDirection)
+        {
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** __args = stackalloc void*[1] { &faceDirection, };
+            IntPtr exc = default;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_SetFaceDirection_Public_Abstract_Virtual_New_Void_Vector2_0), ptr, __args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static IPlayerControl()

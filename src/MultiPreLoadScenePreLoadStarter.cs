@@ -37,9 +37,9 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 ++number;
             }
 
-            await UniTask.WhenAll(uniTasks);
+            var asyncOperations = await UniTask.WhenAll(uniTasks);
 
-            return new LoadTicket();
+            return new LoadTicket(asyncOperations);
         }
         
         private async UniTask<AsyncOperation> DownloadScene(string scene, LoadSceneMode loadSceneMode, int sceneNumber, IProgress<float>? progress)

@@ -15,6 +15,20 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         public SceneTransitionInputData(nint pointer) : base(pointer) { }
 
         /// <summary>
+        /// Allocates the native object, then runs its native constructor, which stores the four values.
+        /// </summary>
+        public SceneTransitionInputData(global::Il2CppSystem.Collections.Generic.IEnumerable<string> sceneNames, bool usePrefab, global::UnityEngine.GameObject prefab, global::UnityEngine.Vector3 position)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneTransitionInputData>.NativeClassPtr))
+        {
+            // Objects go as pointers, the flag and the position as pointers to their data, in the
+            // native signature's order.
+            void** __args = stackalloc void*[4] { (void*)IL2CPP.Il2CppObjectBaseToPtr(sceneNames), &usePrefab, (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab), &position, };
+            IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_String_Boolean_GameObject_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
         /// Reads and writes go straight to the native object's field at an offset resolved at
         /// runtime, so no managed copy is kept.
         /// </summary>
@@ -114,8 +128,6 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             NativeFieldInfoPtr_UsePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneTransitionInputData>.NativeClassPtr, "UsePrefab");
             NativeFieldInfoPtr_Prefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneTransitionInputData>.NativeClassPtr, "Prefab");
             NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneTransitionInputData>.NativeClassPtr, "Position");
-            // The native constructor pointer is resolved, but no managed constructor here calls
-            // it.
             NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_String_Boolean_GameObject_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneTransitionInputData>.NativeClassPtr, 100663339);
         }
     }

@@ -29,7 +29,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
 			UniTaskCompletionSource allSceneLoaded = new UniTaskCompletionSource();
 			UniTaskCompletionSource sceneTransitionFinished = new UniTaskCompletionSource();
 			this.ReloadScene(allSceneLoaded, sceneTransitionFinished);
-			return new SceneTransitionTask(allSceneLoaded, sceneTransitionFinished);
+			return new SceneTransitionTask(sceneTransitionFinished, allSceneLoaded);
 		}
 
 		public static YieldAwaitable WaitSceneContextRegistryUpdate()

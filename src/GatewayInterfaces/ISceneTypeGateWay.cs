@@ -1,3 +1,5 @@
+using UnityEngine.SceneManagement;
+
 namespace MELRERO.Scenes.ApplicationBusinessRules.GatewayInterfaces
 {
     public abstract class ISceneTypeGateWay
@@ -6,5 +8,9 @@ namespace MELRERO.Scenes.ApplicationBusinessRules.GatewayInterfaces
         /// Maps a scene name to its kind; Undefined exists for names with no other kind.
         /// </summary>
         public abstract GameSceneType GetSceneType(string sceneName);
+
+        public abstract int CombatSceneCount();
+
+        public abstract Scene GetCombatScene(int index);
     }
 }

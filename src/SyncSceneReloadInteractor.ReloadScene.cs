@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Linq;
+using Cysharp.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace MELRERO.Scenes.ApplicationBusinessRules
+{
+	public partial class SyncSceneReloadInteractor
+	{
+		/// <summary>
+		/// Fades out, snapshots the player and reloads every combat scene; once the registry has caught up,
+		/// signals all-loaded, puts the player into the first reloaded scene's container, fades in and
+		/// signals the end of the transition.
+		/// </summary>
+		private async UniTask ReloadScene(UniTaskCompletionSource allSceneLoaded, UniTaskCompletionSource sceneTransitionFinished)
+		{
+			await this._fadeOut.FadeOut();
+			this._playerRecorder.SnapShot();
+			var reloadedScenes = new List<Scene>();
+			foreach (var scene in this.GetAllCombatScene())
+			{
+				await WaitUntilDone(SceneManager.UnloadSceneAsync(scene));
+				await WaitUntilDone(SceneManager.LoadSceneAsync(scene.name, LoadSceneMode.Additive));
+				reloadedScenes.Add(SceneManager.GetSceneByName(scene.name));
+			}
+			await WaitSceneContextRegistryUpdate();
+			allSceneLoaded.TrySetResult();
+			this._playerRecorder.InstantiatePlayer(this._sceneContextRegistry.GetContainerForScene(reloadedScenes.FirstOrDefault()));
+			await this._fadeIn.FadeIn();
+			sceneTransitionFinished.TrySetResult();
+		}
+
+		private static async UniTask WaitUntilDone(AsyncOperation asyncOperation)
+		{
+			while (!asyncOperation.isDone)
+			{
+				await UniTask.Yield();
+			}
+		}
+	}
+}
