@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -10,8 +9,8 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
 	{
 		/// <summary>
 		/// Fades out, snapshots the player and reloads every combat scene; once the registry has caught up,
-		/// signals all-loaded, puts the player into the first reloaded scene's container, fades in and
-		/// signals the end of the transition.
+		/// signals all-loaded, puts the player into the first reloaded scene's container (if a scene was
+		/// reloaded), fades in and signals the end of the transition.
 		/// </summary>
 		private async UniTask ReloadScene(UniTaskCompletionSource allSceneLoaded, UniTaskCompletionSource sceneTransitionFinished)
 		{
@@ -26,7 +25,10 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
 			}
 			await WaitSceneContextRegistryUpdate();
 			allSceneLoaded.TrySetResult();
-			this._playerRecorder.InstantiatePlayer(this._sceneContextRegistry.GetContainerForScene(reloadedScenes.FirstOrDefault()));
+			if (reloadedScenes.Count > 0)
+			{
+				this._playerRecorder.InstantiatePlayer(this._sceneContextRegistry.GetContainerForScene(reloadedScenes[0]));
+			}
 			await this._fadeIn.FadeIn();
 			sceneTransitionFinished.TrySetResult();
 		}

@@ -71,8 +71,10 @@ namespace Tests
             public override Scene GetCombatScene(int index) => SceneManager.GetSceneByName(combatScenes[index]);
         }
 
-        [Fact]
-        public void Reload_ReloadsTheCombatSceneBetweenTheFadesAndPutsThePlayerBack()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void Reload_ReloadsTheCombatSceneBetweenTheFadesAndPutsThePlayerBackIfThereIsOne(bool hasCombatScene)
         {
             Native.StartIn("Combat");
             var events = new List<string>();
@@ -95,7 +97,7 @@ namespace Tests
                     events.Add((nint)args[0] == container.Pointer ? "player into the combat container" : "player into another container");
                     return 0;
                 }));
-            var interactor = new SyncSceneReloadInteractor(registry, new Gateway("Combat"), new IPlayerRecorder(recorder), new IFadeIn(fades), new IFadeOut(fades));
+            var interactor = new SyncSceneReloadInteractor(registry, hasCombatScene ? new Gateway("Combat") : new Gateway(), new IPlayerRecorder(recorder), new IFadeIn(fades), new IFadeOut(fades));
 
             var task = interactor.Reload();
             task.AllSceneLoaded.GetAwaiter().OnCompleted(() =>
@@ -105,7 +107,9 @@ namespace Tests
             });
             Engine.RunUntilDone(task.AllSceneLoaded);
 
-            Assert.Equal(new[] { "fade out", "snapshot", "reloaded", "player into the combat container", "fade in" }, events);
+            Assert.Equal(hasCombatScene
+                ? new[] { "fade out", "snapshot", "reloaded", "player into the combat container", "fade in" }
+                : new[] { "fade out", "snapshot", "not reloaded", "fade in" }, events);
             Assert.False(task.SceneTransitionFinished.GetAwaiter().IsCompleted);
 
             fadeInDone.TrySetResult();
