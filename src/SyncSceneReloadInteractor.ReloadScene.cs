@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using UnityEngine;
 using UnityEngine.SceneManagement;
 
 namespace MELRERO.Scenes.ApplicationBusinessRules
@@ -19,8 +18,8 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
 			var reloadedScenes = new List<Scene>();
 			foreach (var scene in this.GetAllCombatScene())
 			{
-				await WaitUntilDone(SceneManager.UnloadSceneAsync(scene));
-				await WaitUntilDone(SceneManager.LoadSceneAsync(scene.name, LoadSceneMode.Additive));
+				await SceneManager.UnloadSceneAsync(scene).ToUniTask();
+				await SceneManager.LoadSceneAsync(scene.name, LoadSceneMode.Additive).ToUniTask();
 				reloadedScenes.Add(SceneManager.GetSceneByName(scene.name));
 			}
 			await WaitSceneContextRegistryUpdate();
@@ -31,14 +30,6 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
 			}
 			await this._fadeIn.FadeIn();
 			sceneTransitionFinished.TrySetResult();
-		}
-
-		private static async UniTask WaitUntilDone(AsyncOperation asyncOperation)
-		{
-			while (!asyncOperation.isDone)
-			{
-				await UniTask.Yield();
-			}
 		}
 	}
 }

@@ -91,11 +91,10 @@ namespace Game
         static unsafe T Arg<T>(void** args, int index) => PointerToValueGeneric<T>((nint)args[index], false, true);
 
         /// <summary>LoadTicket's &lt;Load&gt;b__2_0: lets the operation activate and completes when it is done.</summary>
-        static async UniTask Activate(AsyncOperation asyncOperation)
+        static UniTask Activate(AsyncOperation asyncOperation)
         {
             asyncOperation.allowSceneActivation = true;
-            while (!asyncOperation.isDone)
-                await UniTask.Yield();
+            return asyncOperation.ToUniTask();
         }
 
         static async UniTask Load(MultiSceneLoader loader, string majorScene, Il2CppStringArray subScenes, Il2CppSystem.IProgress<float> progress)

@@ -113,6 +113,16 @@ namespace Cysharp.Threading.Tasks
         public bool TrySetResult() => TaskCore.Of(Pointer).TrySet(null, null);
     }
 
+    public static class UnityAsyncExtensions
+    {
+        /// <summary>Completes on the first frame that finds the operation done.</summary>
+        public static async UniTask ToUniTask(this UnityEngine.AsyncOperation asyncOperation)
+        {
+            while (!asyncOperation.isDone)
+                await UniTask.Yield();
+        }
+    }
+
     public enum PlayerLoopTiming
     {
         FixedUpdate,
