@@ -15,39 +15,39 @@ public class ICurrentSceneContainerFinder : Il2CppInterop.Runtime.InteropTypes.I
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe ICustomContainer GetCustomContainer(string targetContractName)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         // The managed string is copied into a native string, and the address of that pointer is
         // passed as the single argument slot.
         IntPtr num = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(targetContractName);
-        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), ICurrentSceneContainerFinder.NativeMethodInfoPtr_GetCustomContainer_Public_Abstract_Virtual_New_ICustomContainer_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) &num, ref exception);
+        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ICurrentSceneContainerFinder.NativeMethodInfoPtr_GetCustomContainer_Public_Abstract_Virtual_New_ICustomContainer_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &num, ref exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A null native result becomes null here rather than a wrapper around a zero pointer, so
         // callers must check for null.
-        return pointer == IntPtr.Zero ? (ICustomContainer) null : new ICustomContainer(pointer);
+        return pointer == IntPtr.Zero ? null : new ICustomContainer(pointer);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe ICustomContainer GetBaseCombatContainer()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         // No arguments are passed, so the argument array is null.
-        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), ICurrentSceneContainerFinder.NativeMethodInfoPtr_GetBaseCombatContainer_Public_Abstract_Virtual_New_ICustomContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ICurrentSceneContainerFinder.NativeMethodInfoPtr_GetBaseCombatContainer_Public_Abstract_Virtual_New_ICustomContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // As with the custom container, a missing combat container comes back as null.
-        return pointer == IntPtr.Zero ? (ICustomContainer) null : new ICustomContainer(pointer);
+        return pointer == IntPtr.Zero ? null : new ICustomContainer(pointer);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe ICustomContainer GetObjectSceneContainer()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), ICurrentSceneContainerFinder.NativeMethodInfoPtr_GetObjectSceneContainer_Public_Abstract_Virtual_New_ICustomContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ICurrentSceneContainerFinder.NativeMethodInfoPtr_GetObjectSceneContainer_Public_Abstract_Virtual_New_ICustomContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A missing object-scene container also comes back as null instead of throwing.
-        return pointer == IntPtr.Zero ? (ICustomContainer) null : new ICustomContainer(pointer);
+        return pointer == IntPtr.Zero ? null : new ICustomContainer(pointer);
     }
 
     static ICurrentSceneContainerFinder()

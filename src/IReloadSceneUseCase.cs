@@ -12,14 +12,14 @@ public class IReloadSceneUseCase : Il2CppInterop.Runtime.InteropTypes.Il2CppObje
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public virtual unsafe SceneTransitionTask Reload()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         // The call runs on the native side; the returned task represents the transition that the
         // reload starts.
-        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), IReloadSceneUseCase.NativeMethodInfoPtr_Reload_Public_Abstract_Virtual_New_SceneTransitionTask_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IReloadSceneUseCase.NativeMethodInfoPtr_Reload_Public_Abstract_Virtual_New_SceneTransitionTask_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A null native task becomes null, so callers must check before awaiting or inspecting it.
-        return pointer == IntPtr.Zero ? (SceneTransitionTask) null : new SceneTransitionTask(pointer);
+        return pointer == IntPtr.Zero ? null : new SceneTransitionTask(pointer);
     }
 
     static IReloadSceneUseCase()

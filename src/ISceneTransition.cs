@@ -15,19 +15,18 @@ public class ISceneTransition : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
       SceneTransitionInputData sceneTransitionInputData,
       Il2CppSystem.Action transitionAction)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // There are two argument slots, in the order of the native signature: the input data
         // first, then the action.
         IntPtr* intPtrPtr = stackalloc IntPtr[2];
-        *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) sceneTransitionInputData);
+        *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sceneTransitionInputData);
         // A null action becomes a zero pointer, because the non-throwing conversion is used here.
-        intPtrPtr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) transitionAction);
+        intPtrPtr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(transitionAction);
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), ISceneTransition.NativeMethodInfoPtr_Play_Public_Abstract_Virtual_New_SceneTransitionTask_SceneTransitionInputData_Action_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+        IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ISceneTransition.NativeMethodInfoPtr_Play_Public_Abstract_Virtual_New_SceneTransitionTask_SceneTransitionInputData_Action_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr pointer = num;
         // A zero result gives null rather than a wrapper around an empty pointer.
-        return num == IntPtr.Zero ? (SceneTransitionTask) null : new SceneTransitionTask(pointer);
+        return pointer == IntPtr.Zero ? null : new SceneTransitionTask(pointer);
     }
 
     static ISceneTransition()
