@@ -19,10 +19,9 @@ public class CurrentSceneState : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CurrentSceneState>.NativeClassPtr))
     {
         nint exception = default;
-        void** arguments = null;
         // The object allocated above stays blank until this native constructor runs; it takes no
         // arguments.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Rethrows any native exception as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

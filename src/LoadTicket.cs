@@ -38,8 +38,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ex = default(IntPtr);
             // Load takes no arguments, so no argument array is passed.
-            IntPtr* ptr = null;
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(LoadTicket.NativeMethodInfoPtr_Load_Public_UniTask_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)ptr, ref ex);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(LoadTicket.NativeMethodInfoPtr_Load_Public_UniTask_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, ref ex);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // Wraps the pointer returned by the invoke; no value is awaited here.
             return new Cysharp.Threading.Tasks.UniTask(intPtr3);
@@ -70,7 +69,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                var intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket.NativeFieldInfoPtr__asyncOperations));
+                var intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket.NativeFieldInfoPtr__asyncOperations));
                 var intPtr2 = *(IntPtr*)intPtr;
                 // A zero pointer maps to null. Otherwise a new wrapper is created on every read,
                 // so two reads return distinct proxies over the same native object.
@@ -98,10 +97,9 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             public __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 var ex = default(IntPtr);
-                IntPtr* ptr = null;
                 // A reference type, so the boxed pointer is passed as is, unlike the unbox calls
                 // on LoadTicket.
-                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref ex);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -178,10 +176,9 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ex = default(IntPtr);
-                IntPtr* ptr = null;
                 // Runs on the unboxed data of this box, so state changes land in this instance's
                 // native copy.
-                IL2CPP.il2cpp_runtime_invoke(LoadTicket._Load_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)ptr, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(LoadTicket._Load_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, ref ex);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -216,15 +213,15 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    var intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___1__state));
+                    var intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___1__state));
                     // Read and written in place at the field offset with no boxing, so a set
                     // changes the native struct directly.
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    var intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___1__state));
-                    *(int*)(void*)intPtr = value;
+                    var intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___1__state));
+                    *(int*)intPtr = value;
                 }
             }
 
@@ -232,7 +229,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    var intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___t__builder));
+                    var intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___t__builder));
                     // il2cpp_value_box copies the field's bytes into a new box, so the returned
                     // builder is a snapshot. Changes made through it do not reach the state
                     // machine.
@@ -244,7 +241,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    var intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___4__this));
+                    var intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___4__this));
                     // Also a boxed copy of the embedded LoadTicket, not a view of it. There is no
                     // setter.
                     return new LoadTicket(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LoadTicket>.NativeClassPtr, intPtr));
@@ -255,7 +252,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    var intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___u__1));
+                    var intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LoadTicket._Load_d__2.NativeFieldInfoPtr___u__1));
                     // Snapshot of the stored awaiter, boxed the same way as the builder.
                     return new Cysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, intPtr));
                 }

@@ -14,10 +14,9 @@ public class SceneContainerNotFoundException : Il2CppSystem.Exception
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneContainerNotFoundException>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void** ptr = null;
 		// The chained constructor only allocates; this runs the native parameterless constructor,
 		// so no argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Surfaces any native constructor error as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -22,7 +22,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 // The field offset is looked up at run time from the native field info, so the
                 // layout is never hard-coded in this proxy.
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__preLoadSceneInteractor));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__preLoadSceneInteractor));
                 IntPtr intPtr = *(IntPtr*)num;
                 IPreLoadSceneInteractor result;
                 // A zero pointer means the native field is unset and maps to null; otherwise a new
@@ -44,7 +44,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 // The write goes through the GC write barrier so the native collector sees the new
                 // reference; a raw pointer store could let it miss the object and free it while
                 // still referenced. A null value stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__preLoadSceneInteractor)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__preLoadSceneInteractor)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -52,7 +52,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeIn));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeIn));
                 IntPtr intPtr = *(IntPtr*)num;
                 MELRERO.Scenes.ApplicationBusinessRules.Presenter.IFadeIn result;
                 if (intPtr == IntPtr.Zero)
@@ -68,7 +68,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             set
             {
                 IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeIn)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeIn)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -76,7 +76,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeOut));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeOut));
                 IntPtr intPtr = *(IntPtr*)num;
                 MELRERO.Scenes.ApplicationBusinessRules.Presenter.IFadeOut result;
                 if (intPtr == IntPtr.Zero)
@@ -92,7 +92,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             set
             {
                 IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeOut)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__fadeOut)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -100,7 +100,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__loadWait));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__loadWait));
                 IntPtr intPtr = *(IntPtr*)num;
                 ILoadWait result;
                 if (intPtr == IntPtr.Zero)
@@ -116,7 +116,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             set
             {
                 IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__loadWait)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__loadWait)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -124,7 +124,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__currentSceneState));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__currentSceneState));
                 IntPtr intPtr = *(IntPtr*)num;
                 CurrentSceneState result;
                 if (intPtr == IntPtr.Zero)
@@ -140,7 +140,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             set
             {
                 IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__currentSceneState)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__currentSceneState)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -148,7 +148,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__prefabFactoryAcrossScene));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__prefabFactoryAcrossScene));
                 IntPtr intPtr = *(IntPtr*)num;
                 IPrefabFactory result;
                 if (intPtr == IntPtr.Zero)
@@ -164,7 +164,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             set
             {
                 IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__prefabFactoryAcrossScene)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__prefabFactoryAcrossScene)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -172,7 +172,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__progress));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__progress));
                 IntPtr intPtr = *(IntPtr*)num;
                 Il2CppSystem.IProgress<float> result;
                 if (intPtr == IntPtr.Zero)
@@ -188,7 +188,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             set
             {
                 IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__progress)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__progress)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -196,7 +196,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__sceneTransitionFinishedInformant));
+                IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__sceneTransitionFinishedInformant));
                 IntPtr intPtr = *(IntPtr*)num;
                 MELRERO.Scenes.ApplicationBusinessRules.Events.ISceneTransitionFinishedInformant result;
                 if (intPtr == IntPtr.Zero)
@@ -212,7 +212,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             set
             {
                 IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__sceneTransitionFinishedInformant)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor.NativeFieldInfoPtr__sceneTransitionFinishedInformant)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -228,18 +228,18 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             // One pointer-sized slot per argument; the order must match the native constructor's
             // parameter order exactly, with progress fourth and currentSceneState fifth, which
             // differs from the field order above.
-            void** ptr = stackalloc void*[8 * sizeof(void*) / sizeof(void*)];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)preLoadSceneInteractor);
-            *(IntPtr*)((ulong)ptr + (ulong)((long)(1 * sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)fadeIn);
-            *(IntPtr*)((ulong)ptr + (ulong)((long)(2 * sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)fadeOut);
-            *(IntPtr*)((ulong)ptr + (ulong)((long)(3 * sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)loadWait);
-            *(IntPtr*)((ulong)ptr + (ulong)((long)(4 * sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)progress);
-            *(IntPtr*)((ulong)ptr + (ulong)((long)(5 * sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)currentSceneState);
-            *(IntPtr*)((ulong)ptr + (ulong)((long)(6 * sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)prefabFactoryAcrossScene);
-            *(IntPtr*)((ulong)ptr + (ulong)((long)(7 * sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sceneTransitionFinishedInformant);
+            void** ptr = stackalloc void*[8];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(preLoadSceneInteractor);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fadeIn);
+            ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fadeOut);
+            ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(loadWait);
+            ptr[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(progress);
+            ptr[5] = (void*)IL2CPP.Il2CppObjectBaseToPtr(currentSceneState);
+            ptr[6] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefabFactoryAcrossScene);
+            ptr[7] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sceneTransitionFinishedInformant);
             // The return value of a constructor call is not used; any native exception lands in
             // intPtr and is rethrown on the next line.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor.NativeMethodInfoPtr__ctor_Public_Void_IPreLoadSceneInteractor_IFadeIn_IFadeOut_ILoadWait_IProgress_1_Single_CurrentSceneState_IPrefabFactory_ISceneTransitionFinishedInformant_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor.NativeMethodInfoPtr__ctor_Public_Void_IPreLoadSceneInteractor_IFadeIn_IFadeOut_ILoadWait_IProgress_1_Single_CurrentSceneState_IPrefabFactory_ISceneTransitionFinishedInformant_0, this.Pointer, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -252,11 +252,10 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         public unsafe virtual UniTask Play()
         {
             // Throws on a wrapper whose native pointer is zero before any native call is made.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // Play takes no arguments, so a null argument array is passed.
-            void** ptr = null;
-            IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor.NativeMethodInfoPtr_Play_Public_Virtual_Final_New_UniTask_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+            IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor.NativeMethodInfoPtr_Play_Public_Virtual_Final_New_UniTask_0, this.Pointer, null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the UniTask boxed; the wrapper is built on that pointer, so
             // awaiting it follows the native task.
@@ -311,11 +310,11 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    return *(int*)((IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___1__state)));
+                    return *(int*)((IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___1__state)));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___1__state))) = value;
+                    *(int*)((IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___1__state))) = value;
                 }
             }
 
@@ -323,7 +322,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___t__builder));
+                    IntPtr value = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___t__builder));
                     // The builder is a value type stored inline, so its field address is boxed
                     // into a fresh native object; the wrapper holds a copy, and changes to it do
                     // not reach the state machine.
@@ -335,7 +334,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___4__this));
+                    IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr = *(IntPtr*)num;
                     SceneTransitionInteractor result;
                     if (intPtr == IntPtr.Zero)
@@ -350,8 +349,8 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 }
                 set
                 {
-                    IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IntPtr pointer = this.Pointer;
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -363,7 +362,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr__asyncOpration_5__2));
+                    IntPtr value = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr__asyncOpration_5__2));
                     // Boxed copy of the inline field, like the builder; writes to the returned
                     // wrapper never reach the running state machine.
                     return new LoadTicket(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LoadTicket>.NativeClassPtr, value));
@@ -374,7 +373,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___u__1));
+                    IntPtr value = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___u__1));
                     // Boxed copy of the awaiter held while Play waits on a plain UniTask.
                     return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, value));
                 }
@@ -384,7 +383,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 get
                 {
-                    IntPtr value = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___u__2));
+                    IntPtr value = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionInteractor._Play_d__9.NativeFieldInfoPtr___u__2));
                     // Boxed copy of the awaiter held while Play waits on a UniTask that yields a
                     // LoadTicket.
                     return new UniTask<LoadTicket>.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask<LoadTicket>.Awaiter>.NativeClassPtr, value));
@@ -399,13 +398,12 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 885687, XrefRangeEnd = 885742, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void MoveNext()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
                 // The state machine is a value type, so the call runs on the unboxed data inside
                 // the managed box; passing the box itself would hand the native method a header
                 // instead of its fields.
-                IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor._Play_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor._Play_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -413,13 +411,13 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+                void** ptr = stackalloc void*[1];
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // Same unboxing as MoveNext: the native method expects the struct's own data as
                 // its receiver, not the box that wraps it.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor._Play_d__9.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(SceneTransitionInteractor._Play_d__9.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -22,10 +22,9 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num = default(nint);
                 // The getter takes no parameters, so the argument array is null.
-                nint* intPtr = (nint*)null;
                 // The native call reports a thrown exception through the out value, not by
                 // unwinding into managed code.
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneTransitionFinished_Public_get_UniTask_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneTransitionFinished_Public_get_UniTask_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 // This must run before the result is used. If a native exception was raised, the
                 // returned pointer is not a valid task.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -40,8 +39,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num = default(nint);
-                nint* intPtr = (nint*)null;
-                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllSceneLoaded_Public_get_UniTask_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllSceneLoaded_Public_get_UniTask_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 return new Cysharp.Threading.Tasks.UniTask(num2);
             }
@@ -73,7 +71,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sceneTransitionFinished),
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(allSceneLoaded)
             };
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UniTaskCompletionSource_UniTaskCompletionSource_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UniTaskCompletionSource_UniTaskCompletionSource_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -82,8 +80,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SceneTransitionTask>.NativeClassPtr))
         {
             nint num = default(nint);
-            nint* intPtr = (nint*)null;
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
         /// <summary>
@@ -118,7 +115,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             {
                 // The field is read straight from native memory at its runtime offset from the
                 // object's base.
-                nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneTransitionFinished));
+                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneTransitionFinished));
                 nint num2 = *(nint*)num;
                 Cysharp.Threading.Tasks.UniTaskCompletionSource result;
                 // A zero pointer means the native field is unset. It is returned as null so that
@@ -131,8 +128,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 {
                     // Every read creates a new wrapper. Two reads of the same field are therefore
                     // never reference-equal, even though they refer to one native object.
-                    Cysharp.Threading.Tasks.UniTaskCompletionSource uniTaskCompletionSource = new Cysharp.Threading.Tasks.UniTaskCompletionSource(num2);
-                    result = uniTaskCompletionSource;
+                    result = new Cysharp.Threading.Tasks.UniTaskCompletionSource(num2);
                 }
                 return result;
             }
@@ -149,7 +145,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             get
             {
-                nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allSceneLoaded));
+                nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allSceneLoaded));
                 nint num2 = *(nint*)num;
                 Cysharp.Threading.Tasks.UniTaskCompletionSource result;
                 if (num2 == 0)
@@ -158,8 +154,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 }
                 else
                 {
-                    Cysharp.Threading.Tasks.UniTaskCompletionSource uniTaskCompletionSource = new Cysharp.Threading.Tasks.UniTaskCompletionSource(num2);
-                    result = uniTaskCompletionSource;
+                    result = new Cysharp.Threading.Tasks.UniTaskCompletionSource(num2);
                 }
                 return result;
             }
