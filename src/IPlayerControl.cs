@@ -30,7 +30,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The value-type result comes back boxed, so it is unboxed and copied out as a
             // Vector3.
-            return *(global::UnityEngine.Vector3*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            return *(global::UnityEngine.Vector3*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]

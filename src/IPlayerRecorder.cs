@@ -31,7 +31,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Unlike the receiver, the argument is converted without a not-null check, so a null
             // container is passed to native code as a zero pointer.
-            var __diContainer = ((global::System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(diContainer));
+            var __diContainer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(diContainer);
             // The native argument array holds one pointer per parameter, in declaration order; it
             // lives on the stack only for this call.
             void** __args = stackalloc void*[1] { __diContainer.ToPointer(), };

@@ -20,7 +20,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null progress is passed as a zero pointer; the shown code does not say whether the
             // implementation accepts that.
-            var progressPtr1 = ((global::System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(progress));
+            var progressPtr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(progress);
             void** __args = stackalloc void*[1] { progressPtr1.ToPointer(), };
             IntPtr exc = default;
             // Virtual lookup on the object itself, so the concrete loader's override is the one

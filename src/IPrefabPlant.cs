@@ -17,7 +17,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         public unsafe virtual global::UnityEngine.GameObject Create(global::UnityEngine.GameObject prefab, global::UnityEngine.Vector3 position)
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var prefabPtr1 = ((global::System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab));
+            var prefabPtr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prefab);
             // The prefab goes as an object pointer, the position as a pointer to its data.
             void** __args = stackalloc void*[2] { prefabPtr1.ToPointer(), &position, };
             IntPtr exc = default;

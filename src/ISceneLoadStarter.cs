@@ -19,7 +19,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null progress becomes a zero pointer rather than an error at this point.
-            var progressPtr1 = ((global::System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(progress));
+            var progressPtr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(progress);
             void** __args = stackalloc void*[1] { progressPtr1.ToPointer(), };
             IntPtr exc = default;
             // Dispatches to the override on the concrete object, not to the abstract declaration.

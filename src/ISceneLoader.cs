@@ -20,8 +20,8 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Both arguments are converted without a null check, so either may reach native code
             // as a zero pointer.
-            var loadScenesPtr1 = ((global::System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadScenes));
-            var progressPtr2 = ((global::System.IntPtr)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(progress));
+            var loadScenesPtr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loadScenes);
+            var progressPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(progress);
             // Argument order must match the native signature: scene names first, then progress;
             // swapping them passes the wrong object types.
             void** __args = stackalloc void*[2] { loadScenesPtr1.ToPointer(), progressPtr2.ToPointer(), };

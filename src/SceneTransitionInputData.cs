@@ -41,8 +41,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneNames));
                 var value = *(System.IntPtr*)ptr;
                 // An unset field reads back as null, not as an empty sequence.
-                var returnValue = value == IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<string>(value);
-                return returnValue;
+                return value == IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<string>(value);
             }
             set
             {
@@ -79,8 +78,7 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
                 var value = *(System.IntPtr*)ptr;
                 // A zero field gives null, so a caller may find UsePrefab set while Prefab is
                 // still null.
-                var returnValue = value == IntPtr.Zero ? null : new global::UnityEngine.GameObject(value);
-                return returnValue;
+                return value == IntPtr.Zero ? null : new global::UnityEngine.GameObject(value);
             }
             set
             {
