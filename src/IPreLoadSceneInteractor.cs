@@ -18,8 +18,8 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
         public unsafe virtual global::Cysharp.Threading.Tasks.UniTask<LoadTicket> Load(global::Il2CppSystem.IProgress<float> progress)
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // A null progress is passed as a zero pointer; the shown code does not say whether the
-            // implementation accepts that.
+            // A null progress is passed as a zero pointer; the implementation decides whether it
+            // accepts that.
             var progressPtr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(progress);
             void** __args = stackalloc void*[1] { progressPtr1.ToPointer(), };
             IntPtr exc = default;
