@@ -45,8 +45,8 @@ namespace MELRERO.Scenes.ApplicationBusinessRules
 		/// </summary>
 		public IEnumerable<Scene> GetAllCombatScene()
 		{
-			int num = this._sceneTypeGateWay.CombatSceneCount();
-			for (int i = 0; i < num; i++)
+			int combatSceneCount = this._sceneTypeGateWay.CombatSceneCount();
+			for (int i = 0; i < combatSceneCount; i++)
 			{
 				yield return this._sceneTypeGateWay.GetCombatScene(i);
 			}
